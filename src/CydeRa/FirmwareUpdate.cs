@@ -1,0 +1,17 @@
+using System;
+
+
+namespace CydeRa
+{
+    public delegate void FirmwareUpdateProgressEventHandler(object sender, FirmwareUpdateProgressEventArgs e);
+    interface IFirmwareUpdate
+    {
+        /// <summary>
+        /// Firmware update contract; progress is reported through OnFirmwareUpdateProgress.
+        /// </summary>
+        void UpdateFirmware(string DFU_FilePath, bool DoMassErase);
+        void MassErase();
+        bool ParseDFU_File(string Filepath, out UInt16 VID, out UInt16 PID, out UInt16 Version);
+        event FirmwareUpdateProgressEventHandler OnFirmwareUpdateProgress;
+    }
+}
