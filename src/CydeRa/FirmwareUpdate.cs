@@ -14,4 +14,17 @@ namespace CydeRa
         bool ParseDFU_File(string Filepath, out UInt16 VID, out UInt16 PID, out UInt16 Version);
         event FirmwareUpdateProgressEventHandler OnFirmwareUpdateProgress;
     }
+
+    public class FirmwareUpdateProgressEventArgs : EventArgs
+    {
+        /// <summary>
+        /// Progress of the update in percent, 0 to 100.
+        /// </summary>
+        public int Progress { get; }
+
+        public FirmwareUpdateProgressEventArgs(int progress)
+        {
+            Progress = progress;
+        }
+    }
 }

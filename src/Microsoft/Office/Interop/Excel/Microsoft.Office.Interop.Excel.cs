@@ -34,4 +34,11 @@ namespace Microsoft.Office.Interop.Excel
 			get;
 		}
 	}
+
+	[TypeIdentifier]
+	[ComImport]
+	[Guid("000208DA-0000-0000-C000-000000000046")]
+	public interface Workbook
+	{
+	}
 }
