@@ -12,7 +12,8 @@ using CydeRa.TCP;
 namespace CydeRa
 {
 	/// <summary>
-	/// The main window: the language choice, the link to the panel and the WiFi scan.
+	/// The main window: the language choice, the link to the panel, the WiFi scan and the
+	/// firmware update.
 	/// </summary>
 	[DesignerGenerated]
 	public class Form1 : Form
@@ -41,12 +42,35 @@ namespace CydeRa
 
 		private Button _WifiScanButton;
 
+		private GroupBox _UpdateGroupBox;
+
+		private Button _SelectFileButton;
+
+		private Label _VersionLabel;
+
+		private Label _MassEraseLabel;
+
+		private ascSwitch _MassEraseSwitch;
+
+		private Button _UpdateButton;
+
+		private ProgressBar _UpdateProgressBar;
+
 		public Language CLanguage;
 
 		/// <summary>
 		/// The link to the panel, by the server route or the GSM route.
 		/// </summary>
 		internal Baglantı CBaglanti;
+
+		internal IFirmwareUpdate CFirmwareUpdate;
+
+		/// <summary>
+		/// The DFU file chosen for the update, and its version.
+		/// </summary>
+		internal string DfuDosyaYolu;
+
+		internal string DfuVersiyon;
 
 		/// <summary>
 		/// Index of the last network the panel found; -1 when it found none.
@@ -87,7 +111,15 @@ namespace CydeRa
 			this.DisconnectButton = new Button();
 			this.StatusLabel = new Label();
 			this.WifiScanButton = new Button();
+			this.UpdateGroupBox = new GroupBox();
+			this.SelectFileButton = new Button();
+			this.VersionLabel = new Label();
+			this.MassEraseLabel = new Label();
+			this.MassEraseSwitch = new ascSwitch();
+			this.UpdateButton = new Button();
+			this.UpdateProgressBar = new ProgressBar();
 			this.IpGroupBox.SuspendLayout();
+			this.UpdateGroupBox.SuspendLayout();
 			base.SuspendLayout();
 			this.LanguageLabel.AutoSize = true;
 			this.LanguageLabel.Location = new Point(12, 15);
@@ -140,19 +172,54 @@ namespace CydeRa
 			this.WifiScanButton.Name = "WifiScanButton";
 			this.WifiScanButton.Size = new Size(150, 28);
 			this.WifiScanButton.TabIndex = 3;
+			this.UpdateGroupBox.Controls.Add(this.SelectFileButton);
+			this.UpdateGroupBox.Controls.Add(this.VersionLabel);
+			this.UpdateGroupBox.Controls.Add(this.MassEraseLabel);
+			this.UpdateGroupBox.Controls.Add(this.MassEraseSwitch);
+			this.UpdateGroupBox.Controls.Add(this.UpdateButton);
+			this.UpdateGroupBox.Controls.Add(this.UpdateProgressBar);
+			this.UpdateGroupBox.Location = new Point(12, 215);
+			this.UpdateGroupBox.Name = "UpdateGroupBox";
+			this.UpdateGroupBox.Size = new Size(396, 135);
+			this.UpdateGroupBox.TabIndex = 4;
+			this.SelectFileButton.Location = new Point(10, 22);
+			this.SelectFileButton.Name = "SelectFileButton";
+			this.SelectFileButton.Size = new Size(200, 28);
+			this.SelectFileButton.TabIndex = 0;
+			this.VersionLabel.AutoSize = true;
+			this.VersionLabel.Location = new Point(220, 28);
+			this.VersionLabel.Name = "VersionLabel";
+			this.MassEraseLabel.AutoSize = true;
+			this.MassEraseLabel.Location = new Point(10, 65);
+			this.MassEraseLabel.Name = "MassEraseLabel";
+			this.MassEraseLabel.Text = "Mass Erase";
+			this.MassEraseSwitch.Location = new Point(110, 64);
+			this.MassEraseSwitch.Name = "MassEraseSwitch";
+			this.MassEraseSwitch.TabIndex = 1;
+			this.UpdateButton.Location = new Point(220, 58);
+			this.UpdateButton.Name = "UpdateButton";
+			this.UpdateButton.Size = new Size(160, 28);
+			this.UpdateButton.TabIndex = 2;
+			this.UpdateProgressBar.Location = new Point(10, 100);
+			this.UpdateProgressBar.Name = "UpdateProgressBar";
+			this.UpdateProgressBar.Size = new Size(370, 20);
+			this.UpdateProgressBar.TabIndex = 3;
 			base.AutoScaleDimensions = new SizeF(8f, 16f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			this.BackColor = Color.White;
-			base.ClientSize = new Size(420, 215);
+			base.ClientSize = new Size(420, 360);
 			base.Controls.Add(this.LanguageLabel);
 			base.Controls.Add(this.LanguageComboBox);
 			base.Controls.Add(this.IpGroupBox);
 			base.Controls.Add(this.WifiScanButton);
+			base.Controls.Add(this.UpdateGroupBox);
 			base.Name = "Form1";
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "CydeRa";
 			this.IpGroupBox.ResumeLayout(false);
 			this.IpGroupBox.PerformLayout();
+			this.UpdateGroupBox.ResumeLayout(false);
+			this.UpdateGroupBox.PerformLayout();
 			base.ResumeLayout(false);
 			base.PerformLayout();
 		}
@@ -344,11 +411,127 @@ namespace CydeRa
 			}
 		}
 
+		internal virtual GroupBox UpdateGroupBox
+		{
+			get
+			{
+				return this._UpdateGroupBox;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._UpdateGroupBox = value;
+			}
+		}
+
+		internal virtual Button SelectFileButton
+		{
+			get
+			{
+				return this._SelectFileButton;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.SelectFileButton_Click);
+				Button expr_17 = this._SelectFileButton;
+				if (expr_17 != null)
+				{
+					expr_17.Click -= value2;
+				}
+				this._SelectFileButton = value;
+				expr_17 = this._SelectFileButton;
+				if (expr_17 != null)
+				{
+					expr_17.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Label VersionLabel
+		{
+			get
+			{
+				return this._VersionLabel;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._VersionLabel = value;
+			}
+		}
+
+		internal virtual Label MassEraseLabel
+		{
+			get
+			{
+				return this._MassEraseLabel;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._MassEraseLabel = value;
+			}
+		}
+
+		internal virtual ascSwitch MassEraseSwitch
+		{
+			get
+			{
+				return this._MassEraseSwitch;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._MassEraseSwitch = value;
+			}
+		}
+
+		internal virtual Button UpdateButton
+		{
+			get
+			{
+				return this._UpdateButton;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler value2 = new EventHandler(this.UpdateButton_Click);
+				Button expr_17 = this._UpdateButton;
+				if (expr_17 != null)
+				{
+					expr_17.Click -= value2;
+				}
+				this._UpdateButton = value;
+				expr_17 = this._UpdateButton;
+				if (expr_17 != null)
+				{
+					expr_17.Click += value2;
+				}
+			}
+		}
+
+		internal virtual ProgressBar UpdateProgressBar
+		{
+			get
+			{
+				return this._UpdateProgressBar;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._UpdateProgressBar = value;
+			}
+		}
+
 		public Form1()
 		{
 			this.CLanguage = new Language();
 			this.CLanguage.setLanguage("TR");
 			this.CBaglanti = new Baglantı();
+			this.CFirmwareUpdate = new FirmwareUpdate();
+			this.CFirmwareUpdate.OnFirmwareUpdateProgress += this.CFirmwareUpdate_OnFirmwareUpdateProgress;
+			this.DfuVersiyon = "";
 			this.WIFI_SSID_Syc = -1;
 			this.InitializeComponent();
 			this.LanguageComboBox.SelectedItem = this.CLanguage.getLanguage();
@@ -427,6 +610,42 @@ namespace CydeRa
 			new Network().Show();
 		}
 
+		private void SelectFileButton_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog dialog = new OpenFileDialog();
+			dialog.Filter = "DFU (*.dfu)|*.dfu";
+			if (dialog.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			ushort vid, pid, version;
+			if (!this.CFirmwareUpdate.ParseDFU_File(dialog.FileName, out vid, out pid, out version))
+			{
+				MessageBox.Show(Operators.CompareString(this.CLanguage.getLanguage(), "TR", false) == 0 ? "Seçilen dosya DFU dosyası değil." : "The chosen file is not a DFU file.");
+				return;
+			}
+			this.DfuDosyaYolu = dialog.FileName;
+			this.DfuVersiyon = string.Format("{0:X}.{1:X2}", version >> 8, version & 0xFF);
+			this.SetLanguageTexts();
+		}
+
+		private void UpdateButton_Click(object sender, EventArgs e)
+		{
+			if (this.DfuDosyaYolu == null)
+			{
+				MessageBox.Show(Conversions.ToString(this.CLanguage.getTextByLanguage("selectfile")));
+				return;
+			}
+			this.UpdateProgressBar.Value = 0;
+			this.CFirmwareUpdate.UpdateFirmware(this.DfuDosyaYolu, this.MassEraseSwitch.Checked);
+		}
+
+		private void CFirmwareUpdate_OnFirmwareUpdateProgress(object sender, FirmwareUpdateProgressEventArgs e)
+		{
+			this.UpdateProgressBar.Value = e.Progress;
+			this.UpdateProgressBar.Refresh();
+		}
+
 		/// <summary>
 		/// Labels the controls in the current language.
 		/// </summary>
@@ -439,6 +658,10 @@ namespace CydeRa
 			bool baglantiVar = this.CBaglanti.Server_baglantivar || this.CBaglanti.GSM_baglantivar;
 			this.StatusLabel.Text = Conversions.ToString(this.CLanguage.getTextByLanguage(baglantiVar ? "santralBaglantiVar" : "santralBaglantiYok"));
 			this.WifiScanButton.Text = Conversions.ToString(this.CLanguage.getTextByLanguage("wifiScan"));
+			this.UpdateGroupBox.Text = Conversions.ToString(this.CLanguage.getTextByLanguage("updateBox"));
+			this.SelectFileButton.Text = Conversions.ToString(this.CLanguage.getTextByLanguage("selectfile"));
+			this.VersionLabel.Text = Conversions.ToString(this.CLanguage.getTextByLanguage("currentVersion")) + ": " + this.DfuVersiyon;
+			this.UpdateButton.Text = Conversions.ToString(this.CLanguage.getTextByLanguage("updateButton"));
 		}
 	}
 }

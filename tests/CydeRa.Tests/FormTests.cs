@@ -25,6 +25,9 @@ namespace CydeRa.Tests
 			form.LanguageComboBox.SelectedItem = "EN";
 			Assert.Equal("EN", form.CLanguage.getLanguage());
 			Assert.Equal("Language", form.LanguageLabel.Text);
+			Assert.Equal("Ip Connection", form.IpGroupBox.Text);
+			Assert.Equal("No Panel Connection", form.StatusLabel.Text);
+			Assert.Equal("Software Update", form.UpdateGroupBox.Text);
 			form.LanguageComboBox.SelectedItem = "TR";
 			Assert.Equal("Dil Seçimi", form.LanguageLabel.Text);
 		}
