@@ -597,7 +597,7 @@ namespace CydeRa
 			{
 				this.CBaglanti.Server_VeriAl(ref cevap);
 			}
-			string[] satirlar = cevap.TrimEnd('\0').Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] satirlar = cevap.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 			this.WIFI_SSID_SQ = new string[satirlar.Length];
 			this.WIFI_SSID_Name = new string[satirlar.Length];
 			for (int i = 0; i < satirlar.Length; i++)

@@ -61,7 +61,7 @@ namespace CydeRa.Tests
 			SpinWait.SpinUntil(() => client.Available > 0, 3000);
 			string cevap = "";
 			Assert.True(gsm ? baglanti.GSM_VeriAl(ref cevap) : baglanti.Server_VeriAl(ref cevap));
-			return cevap.TrimEnd('\0');
+			return cevap;
 		}
 
 		[Fact]

@@ -164,8 +164,8 @@ namespace CydeRa.TCP
 			}
 			try
 			{
-				Server_ns.Read(AlinanBytelar, 0, Server_baglanti.Available);
-				sunucucevabi = Encoding.ASCII.GetString(AlinanBytelar);
+				int okunan = Server_ns.Read(AlinanBytelar, 0, Server_baglanti.Available);
+				sunucucevabi = Encoding.ASCII.GetString(AlinanBytelar, 0, okunan);
 				return true;
 			}
 			catch (Exception ex)
@@ -201,6 +201,7 @@ namespace CydeRa.TCP
 					GSM_baglantivar = true;
 					return true;
 				}
+				GSM_baglanti.Close();
 			}
 			catch (Exception ex)
 			{
@@ -258,8 +259,8 @@ namespace CydeRa.TCP
 			}
 			try
 			{
-				GSM_ns.Read(AlinanBytelar, 0, GSM_baglanti.Available);
-				sunucucevabi = Encoding.ASCII.GetString(AlinanBytelar);
+				int okunan = GSM_ns.Read(AlinanBytelar, 0, GSM_baglanti.Available);
+				sunucucevabi = Encoding.ASCII.GetString(AlinanBytelar, 0, okunan);
 				return true;
 			}
 			catch (Exception ex)
