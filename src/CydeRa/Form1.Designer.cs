@@ -246,17 +246,17 @@ namespace CydeRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.LanguageComboBox_SelectedIndexChanged);
-				ComboBox expr_17 = this._LanguageComboBox;
-				if (expr_17 != null)
+				EventHandler handler = new EventHandler(this.LanguageComboBox_SelectedIndexChanged);
+				ComboBox control = this._LanguageComboBox;
+				if (control != null)
 				{
-					expr_17.SelectedIndexChanged -= value2;
+					control.SelectedIndexChanged -= handler;
 				}
 				this._LanguageComboBox = value;
-				expr_17 = this._LanguageComboBox;
-				if (expr_17 != null)
+				control = this._LanguageComboBox;
+				if (control != null)
 				{
-					expr_17.SelectedIndexChanged += value2;
+					control.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -335,17 +335,17 @@ namespace CydeRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.ConnectButton_Click);
-				Button expr_17 = this._ConnectButton;
-				if (expr_17 != null)
+				EventHandler handler = new EventHandler(this.ConnectButton_Click);
+				Button control = this._ConnectButton;
+				if (control != null)
 				{
-					expr_17.Click -= value2;
+					control.Click -= handler;
 				}
 				this._ConnectButton = value;
-				expr_17 = this._ConnectButton;
-				if (expr_17 != null)
+				control = this._ConnectButton;
+				if (control != null)
 				{
-					expr_17.Click += value2;
+					control.Click += handler;
 				}
 			}
 		}
@@ -359,17 +359,17 @@ namespace CydeRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.DisconnectButton_Click);
-				Button expr_17 = this._DisconnectButton;
-				if (expr_17 != null)
+				EventHandler handler = new EventHandler(this.DisconnectButton_Click);
+				Button control = this._DisconnectButton;
+				if (control != null)
 				{
-					expr_17.Click -= value2;
+					control.Click -= handler;
 				}
 				this._DisconnectButton = value;
-				expr_17 = this._DisconnectButton;
-				if (expr_17 != null)
+				control = this._DisconnectButton;
+				if (control != null)
 				{
-					expr_17.Click += value2;
+					control.Click += handler;
 				}
 			}
 		}
@@ -396,17 +396,17 @@ namespace CydeRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.WifiScanButton_Click);
-				Button expr_17 = this._WifiScanButton;
-				if (expr_17 != null)
+				EventHandler handler = new EventHandler(this.WifiScanButton_Click);
+				Button control = this._WifiScanButton;
+				if (control != null)
 				{
-					expr_17.Click -= value2;
+					control.Click -= handler;
 				}
 				this._WifiScanButton = value;
-				expr_17 = this._WifiScanButton;
-				if (expr_17 != null)
+				control = this._WifiScanButton;
+				if (control != null)
 				{
-					expr_17.Click += value2;
+					control.Click += handler;
 				}
 			}
 		}
@@ -433,17 +433,17 @@ namespace CydeRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.SelectFileButton_Click);
-				Button expr_17 = this._SelectFileButton;
-				if (expr_17 != null)
+				EventHandler handler = new EventHandler(this.SelectFileButton_Click);
+				Button control = this._SelectFileButton;
+				if (control != null)
 				{
-					expr_17.Click -= value2;
+					control.Click -= handler;
 				}
 				this._SelectFileButton = value;
-				expr_17 = this._SelectFileButton;
-				if (expr_17 != null)
+				control = this._SelectFileButton;
+				if (control != null)
 				{
-					expr_17.Click += value2;
+					control.Click += handler;
 				}
 			}
 		}
@@ -496,17 +496,17 @@ namespace CydeRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.UpdateButton_Click);
-				Button expr_17 = this._UpdateButton;
-				if (expr_17 != null)
+				EventHandler handler = new EventHandler(this.UpdateButton_Click);
+				Button control = this._UpdateButton;
+				if (control != null)
 				{
-					expr_17.Click -= value2;
+					control.Click -= handler;
 				}
 				this._UpdateButton = value;
-				expr_17 = this._UpdateButton;
-				if (expr_17 != null)
+				control = this._UpdateButton;
+				if (control != null)
 				{
-					expr_17.Click += value2;
+					control.Click += handler;
 				}
 			}
 		}

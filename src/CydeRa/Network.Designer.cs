@@ -169,17 +169,17 @@ namespace CydeRa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				DataGridViewCellEventHandler value2 = new DataGridViewCellEventHandler(this.WifiListDataGridView_CellClick);
-				DataGridView expr_17 = this._WifiListDataGridView;
-				if (expr_17 != null)
+				DataGridViewCellEventHandler handler = new DataGridViewCellEventHandler(this.WifiListDataGridView_CellClick);
+				DataGridView control = this._WifiListDataGridView;
+				if (control != null)
 				{
-					expr_17.CellClick -= value2;
+					control.CellClick -= handler;
 				}
 				this._WifiListDataGridView = value;
-				expr_17 = this._WifiListDataGridView;
-				if (expr_17 != null)
+				control = this._WifiListDataGridView;
+				if (control != null)
 				{
-					expr_17.CellClick += value2;
+					control.CellClick += handler;
 				}
 			}
 		}
