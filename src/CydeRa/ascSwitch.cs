@@ -11,37 +11,9 @@ namespace CydeRa
 	{
 		public delegate void CheckedChangedEventHandler(object sender);
 
-		private CheckedChangedEventHandler CheckedChangedEvent;
-
 		private bool _checked;
 
-		public event CheckedChangedEventHandler CheckedChanged
-		{
-			add
-			{
-				CheckedChangedEventHandler checkedChangedEventHandler = CheckedChangedEvent;
-				CheckedChangedEventHandler checkedChangedEventHandler2;
-				do
-				{
-					checkedChangedEventHandler2 = checkedChangedEventHandler;
-					CheckedChangedEventHandler value2 = (CheckedChangedEventHandler)System.Delegate.Combine(checkedChangedEventHandler2, value);
-					checkedChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref CheckedChangedEvent, value2, checkedChangedEventHandler2);
-				}
-				while ((object)checkedChangedEventHandler != checkedChangedEventHandler2);
-			}
-			remove
-			{
-				CheckedChangedEventHandler checkedChangedEventHandler = CheckedChangedEvent;
-				CheckedChangedEventHandler checkedChangedEventHandler2;
-				do
-				{
-					checkedChangedEventHandler2 = checkedChangedEventHandler;
-					CheckedChangedEventHandler value2 = (CheckedChangedEventHandler)System.Delegate.Remove(checkedChangedEventHandler2, value);
-					checkedChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref CheckedChangedEvent, value2, checkedChangedEventHandler2);
-				}
-				while ((object)checkedChangedEventHandler != checkedChangedEventHandler2);
-			}
-		}
+		public event CheckedChangedEventHandler CheckedChanged;
 
 		public bool Checked
 		{
@@ -74,33 +46,33 @@ namespace CydeRa
 			Graphics graphics = e.Graphics;
 			graphics.SmoothingMode = SmoothingMode.HighQuality;
 			graphics.Clear(base.Parent.BackColor);
-			int num = (int)System.Math.Round((double)(Height - 1) / 2.0);
+			int radius = (int)Math.Round((Height - 1) / 2.0);
 			Height = 17;
 			Rectangle rect = new Rectangle(0, 0, Width - 1, Height - 1);
-			GraphicsPath path = Drawing.RoundRect(rect, num);
+			GraphicsPath path = Drawing.RoundRect(rect, radius);
 			if (_checked)
 			{
-				LinearGradientBrush linearGradientBrush = new LinearGradientBrush(rect, Color.FromArgb(10, 30, 50), Color.FromArgb(5, 80, 140), 90f);
-				graphics.FillPath(linearGradientBrush, path);
-				Rectangle rect2 = new Rectangle(Width - 14, 3, 10, 10);
-				LinearGradientBrush linearGradientBrush2 = new LinearGradientBrush(rect2, Color.FromArgb(100, 220, 250), Color.FromArgb(15, 150, 220), 90f);
-				graphics.FillEllipse(linearGradientBrush2, rect2);
-				int y = (int)System.Math.Round((double)(Height - 1) / 2.0 - (double)graphics.MeasureString("On", new Font("Arial", 8f)).Height / 2.0 + 1.0);
+				LinearGradientBrush backBrush = new LinearGradientBrush(rect, Color.FromArgb(10, 30, 50), Color.FromArgb(5, 80, 140), 90f);
+				graphics.FillPath(backBrush, path);
+				Rectangle knob = new Rectangle(Width - 14, 3, 10, 10);
+				LinearGradientBrush knobBrush = new LinearGradientBrush(knob, Color.FromArgb(100, 220, 250), Color.FromArgb(15, 150, 220), 90f);
+				graphics.FillEllipse(knobBrush, knob);
+				int y = (int)Math.Round((Height - 1) / 2.0 - graphics.MeasureString("On", new Font("Arial", 8f)).Height / 2.0 + 1.0);
 				graphics.DrawString("On", new Font("Arial", 8f), new SolidBrush(Color.FromArgb(180, 180, 180)), new PointF(5f, y));
 				Pen pen = new Pen(Color.FromArgb(5, 80, 140));
 				graphics.DrawPath(pen, path);
 			}
 			else
 			{
-				LinearGradientBrush linearGradientBrush3 = new LinearGradientBrush(rect, Color.FromArgb(40, 40, 40), Color.FromArgb(80, 80, 80), 90f);
-				graphics.FillPath(linearGradientBrush3, path);
-				Rectangle rect3 = new Rectangle(3, 3, 10, 10);
-				LinearGradientBrush linearGradientBrush4 = new LinearGradientBrush(rect3, Color.FromArgb(150, 150, 150), Color.FromArgb(120, 120, 120), 90f);
-				graphics.FillEllipse(linearGradientBrush4, rect3);
-				int y2 = (int)System.Math.Round((double)(Height - 1) / 2.0 - (double)graphics.MeasureString("Off", new Font("Arial", 8f)).Height / 2.0 + 1.0);
-				graphics.DrawString("Off", new Font("Arial", 8f), new SolidBrush(Color.FromArgb(180, 180, 180)), new PointF(15f, y2));
-				Pen pen2 = new Pen(Color.FromArgb(80, 80, 80));
-				graphics.DrawPath(pen2, path);
+				LinearGradientBrush backBrush = new LinearGradientBrush(rect, Color.FromArgb(40, 40, 40), Color.FromArgb(80, 80, 80), 90f);
+				graphics.FillPath(backBrush, path);
+				Rectangle knob = new Rectangle(3, 3, 10, 10);
+				LinearGradientBrush knobBrush = new LinearGradientBrush(knob, Color.FromArgb(150, 150, 150), Color.FromArgb(120, 120, 120), 90f);
+				graphics.FillEllipse(knobBrush, knob);
+				int y = (int)Math.Round((Height - 1) / 2.0 - graphics.MeasureString("Off", new Font("Arial", 8f)).Height / 2.0 + 1.0);
+				graphics.DrawString("Off", new Font("Arial", 8f), new SolidBrush(Color.FromArgb(180, 180, 180)), new PointF(15f, y));
+				Pen pen = new Pen(Color.FromArgb(80, 80, 80));
+				graphics.DrawPath(pen, path);
 			}
 		}
 
@@ -108,11 +80,7 @@ namespace CydeRa
 		{
 			base.OnMouseDown(e);
 			_checked = !_checked;
-			CheckedChangedEventHandler checkedChangedEvent = CheckedChangedEvent;
-			if (checkedChangedEvent != null)
-			{
-				checkedChangedEvent(this);
-			}
+			CheckedChanged?.Invoke(this);
 			Invalidate();
 		}
 	}
