@@ -1,7 +1,6 @@
 using System;
 using System.Net.Sockets;
 using System.Text;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace CydeRa.TCP
 {
@@ -108,17 +107,15 @@ namespace CydeRa.TCP
 				{
 					Server_baglanti.ReceiveTimeout = 3000;
 					Server_baglanti.SendTimeout = 3000;
-					AlinanBytelar = new byte[Server_baglanti.ReceiveBufferSize - 1 + 1];
+					AlinanBytelar = new byte[Server_baglanti.ReceiveBufferSize];
 					Server_ns = Server_baglanti.GetStream();
 					Server_baglantivar = true;
 					return true;
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				Server_baglantivar = false;
-				ProjectData.ClearProjectError();
 			}
 			return Server_baglantivar;
 		}
@@ -144,11 +141,9 @@ namespace CydeRa.TCP
 				Server_ns.Flush();
 				return true;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				Server_baglantivar = false;
-				ProjectData.ClearProjectError();
 				return false;
 			}
 		}
@@ -168,11 +163,9 @@ namespace CydeRa.TCP
 				sunucucevabi = Encoding.ASCII.GetString(AlinanBytelar, 0, okunan);
 				return true;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				Server_baglantivar = false;
-				ProjectData.ClearProjectError();
 				return false;
 			}
 		}
@@ -189,33 +182,30 @@ namespace CydeRa.TCP
 				GSM_baglanti.BeginConnect(
 					hostname,
 					int.Parse(port),
-					a0 => { ConnectCallback(); },
+					asyncResult => { ConnectCallback(); },
 					GSM_baglanti
 				).AsyncWaitHandle.WaitOne(timeout, true);
 				if (GSM_baglanti.Connected)
 				{
 					GSM_baglanti.ReceiveTimeout = 3000;
 					GSM_baglanti.SendTimeout = 3000;
-					AlinanBytelar = new byte[GSM_baglanti.ReceiveBufferSize - 1 + 1];
+					AlinanBytelar = new byte[GSM_baglanti.ReceiveBufferSize];
 					GSM_ns = GSM_baglanti.GetStream();
 					GSM_baglantivar = true;
 					return true;
 				}
 				GSM_baglanti.Close();
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				GSM_baglantivar = false;
-				ProjectData.ClearProjectError();
 			}
 			return GSM_baglantivar;
 		}
 
 		public object ConnectCallback()
 		{
-			object result = null;
-			return result;
+			return null;
 		}
 
 		public void GSM_BaglantiyiKes()
@@ -239,11 +229,9 @@ namespace CydeRa.TCP
 				GSM_ns.Flush();
 				return true;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				GSM_baglantivar = false;
-				ProjectData.ClearProjectError();
 				return false;
 			}
 		}
@@ -263,11 +251,9 @@ namespace CydeRa.TCP
 				sunucucevabi = Encoding.ASCII.GetString(AlinanBytelar, 0, okunan);
 				return true;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				GSM_baglantivar = false;
-				ProjectData.ClearProjectError();
 				return false;
 			}
 		}
