@@ -13,7 +13,7 @@ namespace CydeRa
         /// Holds the current language code. It stays null until setLanguage is called, and while it
         /// is null every lookup returns the failed-translation text.
         /// </summary>
-        private string m;
+        private string language;
 
         public Language()
         {
@@ -26,12 +26,12 @@ namespace CydeRa
         /// </summary>
         public void setLanguage(string value)
         {
-            m = value;
+            language = value;
         }
 
         public string getLanguage()
         {
-            return m;
+            return language;
         }
 
         /// <summary>
